@@ -1,0 +1,78 @@
+using Autodesk.Revit.DB;
+
+
+namespace ZenneNia.Revit.Extentions.Forms
+{
+    /// <summary>
+    /// Every field has a public setter, so stored placement can change after construction.
+    /// </summary>
+    public class SelectedElementsInfo
+    {
+        ElementId _id;
+        XYZ _insertionPoint;
+        Element _host;
+        XYZ _facingOrientation;
+        XYZ _handOrientation;
+        double _rotation;
+
+        public XYZ HandOrientation
+        {
+            get { return _handOrientation; }
+            set { _handOrientation = value; }
+        }
+
+        public XYZ FacingOrientation
+        {
+            get { return _facingOrientation; }
+            set { _facingOrientation = value; }
+        }
+
+        public double Rotation
+        {
+            get { return _rotation; }
+            set { _rotation = value; }
+        }
+
+        public Element Host
+        {
+            get { return _host; }
+            set { _host = value; }
+        }
+
+        /// <summary>
+        /// This constructor leaves FacingOrientation and HandOrientation null and Rotation at zero;
+        /// set them through the properties before anything reads them.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+        }
+
+        /// <summary>
+        /// The argument order is facing, rotation, then hand orientation, so two XYZ arguments sit
+        /// apart and are easy to swap by mistake.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation, XYZ handOrientation)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+            _facingOrientation = facing;
+            _rotation = rotation;
+            _handOrientation = handOrientation;
+        }
+        public XYZ InsertionPoint
+        {
+            get { return _insertionPoint; }
+            set { _insertionPoint = value; }
+        }
+
+        public ElementId Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+    }
+}

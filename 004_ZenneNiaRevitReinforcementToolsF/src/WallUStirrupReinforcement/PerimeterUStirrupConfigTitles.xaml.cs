@@ -1,0 +1,19 @@
+using System.Windows.Controls;
+using ZenneNia.Wpf.Extensions.Dependency;
+
+namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
+{
+    /// <summary>
+    /// Interaction logic for PerimeterUStirrupConfigTitles.xaml
+    /// </summary>
+    public partial class PerimeterUStirrupConfigTitles : UserControl
+    {
+        /// <summary>
+        /// Only loads the markup, which declares an empty grid.
+        /// </summary>
+        public PerimeterUStirrupConfigTitles()
+        {
+            InitializeComponent();
+        }
+    }
+}

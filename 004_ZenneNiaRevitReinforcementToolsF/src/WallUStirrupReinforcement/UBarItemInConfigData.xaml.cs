@@ -1,0 +1,49 @@
+using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
+using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallCrossSectionBarReinforcementRules;
+using ZenneNia.Wpf.Extensions.Dependency;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
+{
+    /// <summary>
+    /// Interaction logic for UBarItemInConfigData.xaml
+    /// </summary>
+    public partial class UBarItemInConfigData : System.Windows.Controls.UserControl
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        public UBarItemInConfigData()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Both grids in the markup use this handler, but the loop below only walks dg. The second
+        /// grid therefore gets only its own row's header.
+        /// </summary>
+        private void DataGrid_LoadingRow(object sender, System.Windows.Controls.DataGridRowEventArgs e)
+        {
+            // Headers show the 1-based position.
+            e.Row.Header = (e.Row.GetIndex() + 1).ToString();
+            try
+            {
+                // Rows on screen are renumbered because inserts and removals shift their
+                // positions. Null containers are skipped.
+                for (int i = 0; i < dg.Items.Count; i++)
+                {
+                    var row = (DataGridRow)(dg.ItemContainerGenerator.ContainerFromIndex(i));
+                        if (row != null)
+                        row.Header = (row.GetIndex() + 1).ToString();
+                }
+            }
+            catch { }
+        }
+    }
+}

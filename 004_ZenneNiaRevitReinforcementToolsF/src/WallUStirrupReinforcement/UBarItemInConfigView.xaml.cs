@@ -1,0 +1,25 @@
+using System.Windows.Controls;
+using ZenneNia.Wpf.Extensions.Dependency;
+using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
+using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallCrossSectionBarReinforcementRules;
+using ZenneNia.Revit.ReinforcementTools.Forms.PreviewTools;
+using System.Windows;
+using ZenneNia.Revit.ReinforcementTools.Forms.Controls;
+
+namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
+{
+    /// <summary>
+    /// Interaction logic for UBarItemInConfigView.xaml
+    /// </summary>
+    public partial class UBarItemInConfigView : UserControl
+    {
+        /// <summary>
+        /// The constructor only loads the markup, which declares an empty grid. No state lives in
+        /// code-behind.
+        /// </summary>
+        public UBarItemInConfigView()
+        {
+            InitializeComponent();
+        }
+    }
+}
