@@ -1,0 +1,5 @@
+namespace ZenneNia.ElementExtentions;
+
+public class ParameterInfo {
+    public string Name { get; set; }
+}
