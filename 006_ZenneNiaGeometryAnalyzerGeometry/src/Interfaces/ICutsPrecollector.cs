@@ -1,0 +1,11 @@
+using ZenneNia.GeometryAnalyzer.Models;
+using System.Collections.Generic;
+
+namespace ZenneNia.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces {
+    public interface ICutsPrecollector {
+        List<CutInfo> CollectPossibleCuts(IParsedElement parsedElement, List<FaceInfo> allFacesCur);
+    }
+
+    public interface IParsedElement {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZenneNia.GeometryAnalyzer.Models {
+    public class CutInfo {
+    }
+
+    public class FaceInfo {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZenneNia.Revit.ExcelReader.Utils
+{
+    interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}
