@@ -1,23 +1,13 @@
 using System.Windows.Forms;
 
 using Autodesk.Revit;
-using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.Exceptions;
 
 using Ac.Mui;
 using ZenneNia.Revit.Extentions;
-using ZenneNia.Revit.UnitUtilities;
 using ZenneNia.ElementExtentions;
-using ZenneNia.GlobalConstants;
 using ZenneNia.Geometry;
 using ZenneNia.ElementUtils;
-using ZenneNia.MepUtils;
-using ZenneNia.Common.Habitat;
-using ZenneNia.Energy;
-using ZenneNia.Habitat;
-using ZenneNia.Utilities;
-using Elsehemy.Windows.Forms;
 
 
 
