@@ -1,6 +1,5 @@
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallMainBarReinforcementRules;
-using ZenneNia.Wpf.Extensions.Dependency;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;

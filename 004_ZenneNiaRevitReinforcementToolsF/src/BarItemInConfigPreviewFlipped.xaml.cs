@@ -1,10 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
-using ZenneNia.Revit.ReinforcementTools.Common.Models;
 using System.ComponentModel;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallMainBarReinforcementRules;
-using ZenneNia.Wpf.Extensions.Dependency;
 
 namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement
 {
@@ -31,6 +29,14 @@ namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement
         public BarItemInConfigPreviewFlipped()
 		{
 			InitializeComponent();
+			// The preview is redrawn whenever the bar item it shows changes.
+			DataContextChanged += (sender, e) =>
+			{
+			    if (e.OldValue is INotifyPropertyChanged oldItem)
+			        oldItem.PropertyChanged -= OnCustomConnectionChanged;
+			    if (e.NewValue is INotifyPropertyChanged newItem)
+			        newItem.PropertyChanged += OnCustomConnectionChanged;
+			};
 		}
 
         /// <summary>

@@ -1,10 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
-using ZenneNia.Revit.ReinforcementTools.Forms.Controls;
 using ZenneNia.Revit.ReinforcementTools.Forms.PreviewTools;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallMainBarReinforcementRules;
-using ZenneNia.Wpf.Extensions.Dependency;
 
 namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement
 {

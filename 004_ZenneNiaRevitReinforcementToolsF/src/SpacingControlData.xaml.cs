@@ -1,4 +1,3 @@
-using ZenneNia.Wpf.Extensions.Dependency;
 using System.Windows.Controls;
 
 namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement

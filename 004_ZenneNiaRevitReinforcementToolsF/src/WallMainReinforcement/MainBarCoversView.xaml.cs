@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
-using ZenneNia.Wpf.Extensions.Dependency;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallMainBarReinforcementRules;
 
 namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement.WallMainReinforcement

@@ -1,6 +1,5 @@
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallCrossSectionBarReinforcementRules;
-using ZenneNia.Wpf.Extensions.Dependency;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using ZenneNia.Wpf.Extensions.Dependency;
 
 namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
 {

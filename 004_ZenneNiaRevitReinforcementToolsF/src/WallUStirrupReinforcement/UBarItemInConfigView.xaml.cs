@@ -1,10 +1,8 @@
 using System.Windows.Controls;
-using ZenneNia.Wpf.Extensions.Dependency;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement;
 using ZenneNia.Revit.ReinforcementTools.Models.Reinforcement.WallCrossSectionBarReinforcementRules;
 using ZenneNia.Revit.ReinforcementTools.Forms.PreviewTools;
 using System.Windows;
-using ZenneNia.Revit.ReinforcementTools.Forms.Controls;
 
 namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
 {

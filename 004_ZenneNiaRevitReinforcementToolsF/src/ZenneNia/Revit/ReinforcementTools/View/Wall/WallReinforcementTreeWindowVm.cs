@@ -1,11 +1,11 @@
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 using ZenneNia.CommonControls.UI.TreeConfiguration.Classes;
 using ZenneNia.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
 using ZenneNia.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins;
 using ZenneNia.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
 using ZenneNia.Revit.ReinforcementTools.ConfigUtilities;
 using ZenneNia.Revit.ReinforcementTools.Enums;
-using ZenneNia.Revit.ReinforcementTools.Enums.Wall;
 using ZenneNia.Revit.ReinforcementTools.ReinforcementParameters;
 using ZenneNia.Revit.ReinforcementTools.ReinforcementParameters.Model.Wall;
 using ZenneNia.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Tools;
