@@ -8,25 +8,14 @@ namespace Autodesk.Revit.DB
 {
     public class ElementId
     {
-        public ElementId(int id)
-        {
-            IntegerValue = id;
-        }
-
-        public int IntegerValue { get; }
     }
 
     public class Element
     {
-        private static int _lastId;
-
         public Element()
         {
-            Id = new ElementId(++_lastId);
             UniqueId = Guid.NewGuid().ToString();
         }
-
-        public ElementId Id { get; }
 
         public string UniqueId { get; }
 

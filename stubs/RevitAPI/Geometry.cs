@@ -26,7 +26,6 @@ namespace Autodesk.Revit.DB
         public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         public static XYZ operator -(XYZ a) => new XYZ(-a.X, -a.Y, -a.Z);
         public static XYZ operator *(XYZ a, double d) => new XYZ(a.X * d, a.Y * d, a.Z * d);
-        public static XYZ operator *(double d, XYZ a) => a * d;
         public static XYZ operator /(XYZ a, double d) => new XYZ(a.X / d, a.Y / d, a.Z / d);
 
         public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
@@ -71,11 +70,7 @@ namespace Autodesk.Revit.DB
             return new Line(start, end);
         }
 
-        public XYZ Origin => _start;
-
         public XYZ Direction => (_end - _start).Normalize();
-
-        public double Length => _start.DistanceTo(_end);
 
         public override XYZ GetEndPoint(int index)
         {
