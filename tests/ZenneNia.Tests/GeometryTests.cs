@@ -17,8 +17,12 @@ namespace ZenneNia.Tests
         public void LineComparer_KeepsOneOfTwoEqualLines()
         {
             var lines = new[] { L(0, 0, 1, 0), L(0, 0, 1, 0), L(1, 0, 0, 0), L(0, 0, 2, 0) };
+            var comparer = new LineComparer();
 
-            Assert.Equal(3, lines.Distinct(new LineComparer()).Count());
+            Assert.Equal(3, lines.Distinct(comparer).Count());
+            Assert.True(comparer.Equals(lines[0], L(0, 0, 1 + 1e-12, 0)));
+            Assert.False(comparer.Equals(lines[0], lines[3]));
+            Assert.False(comparer.Equals(lines[0], lines[2]));
         }
 
         [Fact]
