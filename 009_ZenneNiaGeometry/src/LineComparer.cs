@@ -12,16 +12,10 @@ namespace ZenneNia.Geometry
 
         public int GetHashCode(Line obj)
         {
-            try
-            {
-                // Hash joins both end points' text, so lines equal under AreLinesEqual must share
-                // end points in this order.
-                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
-            }
-            catch { }
-
-            // Fallback when end points can't be read.
-            return obj.GetHashCode();
+            // Lines equal under AreLinesEqual may differ within the tolerance, down to the sign of
+            // a zero coordinate, so no hash of their end points keeps them together: every line
+            // hashes alike and Equals decides.
+            return 0;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace ZenneNia.Tests
         [Fact]
         public void LineComparer_KeepsOneOfTwoEqualLines()
         {
-            var lines = new[] { L(0, 0, 1, 0), L(0, 0, 1, 0), L(1, 0, 0, 0), L(0, 0, 2, 0) };
+            var lines = new[] { L(0, 0, 1, 0), L(0, 0, 1, 0), L(1, 0, 0, 0), L(0, 0, 2, 0), L(-1e-12, 0, 1 + 1e-12, 0) };
             var comparer = new LineComparer();
 
             Assert.Equal(3, lines.Distinct(comparer).Count());
