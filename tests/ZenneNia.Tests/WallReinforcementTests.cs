@@ -77,11 +77,14 @@ namespace ZenneNia.Tests
             watched.Add(c);
             watched.Remove(b);
             Assert.Equal(new[] { a, c }, config.Items.Select(i => i.JoinItem));
+            watched.Insert(0, b);
+            watched.RemoveAt(1);
+            Assert.Equal(new[] { b, c }, config.Items.Select(i => i.JoinItem));
 
             watched.Move(0, 1);
-            watched[0] = b;
+            watched[0] = a;
             watched.Clear();
-            Assert.Equal(new[] { a, c }, config.Items.Select(i => i.JoinItem));
+            Assert.Equal(new[] { b, c }, config.Items.Select(i => i.JoinItem));
         }
     }
 }

@@ -332,11 +332,13 @@ namespace ZenneNia.Revit.ReinforcementTools.View.Wall
             {
                 if (e.Action == NotifyCollectionChangedAction.Add)
                 {
+                    int index = e.NewStartingIndex;
                     foreach (var item in e.NewItems)
                     {
-                        // Each added item is wrapped in a CustomItemInConfig. Items that are not
-                        // CustomJoinItemWithType are passed in as null by the as cast.
-                        _from.Items.Add(new CustomItemInConfig(item as CustomJoinItemWithType));
+                        // Each added item is wrapped in a CustomItemInConfig at the position it has
+                        // in the watched collection, so removals by index find it. Items that are
+                        // not CustomJoinItemWithType are passed in as null by the as cast.
+                        _from.Items.Insert(index++, new CustomItemInConfig(item as CustomJoinItemWithType));
                     }
                 }
                 else if (e.Action == NotifyCollectionChangedAction.Remove)
