@@ -24,20 +24,21 @@ namespace ZenneNia.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrup
         }
 
         /// <summary>
-        /// Both grids in the markup use this handler, but the loop below only walks dg. The second
-        /// grid therefore gets only its own row's header.
+        /// Both grids in the markup use this handler; the loop below walks the grid whose row is
+        /// loading.
         /// </summary>
         private void DataGrid_LoadingRow(object sender, System.Windows.Controls.DataGridRowEventArgs e)
         {
+            var grid = (DataGrid)sender;
             // Headers show the 1-based position.
             e.Row.Header = (e.Row.GetIndex() + 1).ToString();
             try
             {
                 // Rows on screen are renumbered because inserts and removals shift their
                 // positions. Null containers are skipped.
-                for (int i = 0; i < dg.Items.Count; i++)
+                for (int i = 0; i < grid.Items.Count; i++)
                 {
-                    var row = (DataGridRow)(dg.ItemContainerGenerator.ContainerFromIndex(i));
+                    var row = (DataGridRow)(grid.ItemContainerGenerator.ContainerFromIndex(i));
                         if (row != null)
                         row.Header = (row.GetIndex() + 1).ToString();
                 }
