@@ -9,17 +9,17 @@ namespace ZenneNia.Wpf.Preload
 	{
 		public static void Load()
 		{
-			var wpfStylesPreload = new Extensions.WpfStylesPreload();
-			var wpfStyles = new Wpf.Styles.WpfStylesPreload();
-			var wpfControls = new Wpf.Controls.Preload();
-			var wpfCommon = new Wpf.Common.Preload();
+			new Extensions.WpfStylesPreload();
+			new Wpf.Styles.WpfStylesPreload();
+			new Wpf.Controls.Preload();
+			new Wpf.Common.Preload();
 
 			// Constructing one type from each assembly makes the runtime load that assembly now;
 			// the instances are never used after construction.
-			var wpfShowInDevStudio = new Ac.WpfControls.IntegerUpDown();
-			var treelvCommon = new TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
-			var myToolTip = new HelpWindow.ToolTipModlessWindow.HelpItem();
-			var behaviorMedia = new Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
+			new Ac.WpfControls.IntegerUpDown();
+			new TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
+			new HelpWindow.ToolTipModlessWindow.HelpItem();
+			new Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
 
 			// The placeholder event takes the first telemetry call's cost early, so the first real
 			// event responds quickly.
