@@ -55,7 +55,7 @@ namespace ZenneNia.Revit.ReinforcementTools.View.Wall
             // model exists, because the view model is what gets inspected.
             if (_isLoadedNewConfiguration)
             {
-                GetObjectRebarTypes(_reinfConfigVM);
+                ShowRebarResetWarnings(_reinfConfigVM);
             }
 
             InitTabs();
@@ -360,9 +360,9 @@ namespace ZenneNia.Revit.ReinforcementTools.View.Wall
         /// Passes the configuration view model to RebarResetWarningService, which shows warnings
         /// for it. It is called only when a different configuration was loaded.
         /// </summary>
-        private static void GetObjectRebarTypes(object propValue)
+        private static void ShowRebarResetWarnings(object configuration)
         {
-            RebarResetWarningService.ShowWarningsForConfiguration(propValue);
+            RebarResetWarningService.ShowWarningsForConfiguration(configuration);
         }
     }
 }
