@@ -7,7 +7,7 @@ using System.Windows;
 namespace ZenneNia.BimTreeCore.UI.Grouping
 {
     /// <summary>
-    /// Interaction logic for simpleselectitemsMainWindow.xaml
+    /// Interaction logic for SimpleSelectItemsMainWindow.xaml
     /// </summary>
     public partial class SimpleSelectItemsMainWindow : Window
     {
